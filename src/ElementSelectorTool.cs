@@ -59,12 +59,12 @@ namespace Telerik.WinControls.RadControlSpy
             this.offset = this.Width / 10;
             // The extra -1 keeps the right and bottom edges of the one-pixel pen inside the client
             // area, where they would otherwise be clipped.
-            Rectangle elipseBounds = new Rectangle(this.ClientRectangle.X + this.offset,
+            Rectangle ellipseBounds = new Rectangle(this.ClientRectangle.X + this.offset,
                                                 this.ClientRectangle.Y + this.offset,
                                                 this.ClientRectangle.Width - 2 * offset - 1,
                                                 this.ClientRectangle.Height - 2 * offset - 1);
 
-            g.DrawEllipse(selectionPen, elipseBounds);
+            g.DrawEllipse(selectionPen, ellipseBounds);
 
             g.DrawLine(selectionPen, new Point(this.ClientRectangle.Width / 2, 0), new Point(this.ClientRectangle.Width / 2, this.ClientRectangle.Height));
             g.DrawLine(selectionPen, new Point(0, this.ClientRectangle.Height / 2), new Point(this.ClientRectangle.Width, this.ClientRectangle.Height / 2));
