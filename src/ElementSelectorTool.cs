@@ -29,7 +29,7 @@ namespace Telerik.WinControls.RadControlSpy
             base.OnMouseDown(e);
         }
 
-        protected  override void OnMouseUp(MouseEventArgs e)
+        protected override void OnMouseUp(MouseEventArgs e)
         {
             this.dragging = false;
             base.OnMouseUp(e);
